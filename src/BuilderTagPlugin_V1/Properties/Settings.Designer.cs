@@ -1,0 +1,15 @@
+using Word = Microsoft.Office.Interop.Word;
+using TELRILIX.BuilderTagPluginLib;
+
+namespace BuilderTagPlugin_V1.Properties {
+    internal sealed class Settings {
+        public Settings() {
+        }
+
+        private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {
+        }
+
+        private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+        }
+    }
+}
