@@ -9,4 +9,16 @@ namespace Microsoft.Office.Core
     [TypeIdentifier("2df8d04c-5bfa-101b-bde5-00aa0044de52", "Microsoft.Office.Core._CommandBarButtonEvents_ClickEventHandler")]
     public delegate void _CommandBarButtonEvents_ClickEventHandler([In][MarshalAs(UnmanagedType.Interface)] CommandBarButton Ctrl, [In][Out] ref bool CancelDefault);
 
+    /// <summary>
+    /// 000C030E-0000-0000-C000-000000000046, Microsoft Office 14.0 Object Library, interface CommandBarButton
+    /// </summary>
+    [TypeIdentifier]
+    [ComImport]
+    [Guid("000C030E-0000-0000-C000-000000000046")]
+    public interface CommandBarButton
+    {
+        string Caption { get; set; }
+        event _CommandBarButtonEvents_ClickEventHandler Click;
+    }
+
 }
