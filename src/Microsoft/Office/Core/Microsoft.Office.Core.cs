@@ -21,4 +21,37 @@ namespace Microsoft.Office.Core
         event _CommandBarButtonEvents_ClickEventHandler Click;
     }
 
+    /// <summary>
+    /// 000C0302-0000-0000-C000-000000000046, Microsoft Office 14.0 Object Library, interface CommandBars
+    /// </summary>
+    [TypeIdentifier]
+    [ComImport]
+    [Guid("000C0302-0000-0000-C000-000000000046")]
+    public interface CommandBars
+    {
+        CommandBar Add([Optional] object Name, [Optional] object Position, [Optional] object MenuBar, [Optional] object Temporary);
+    }
+
+    /// <summary>
+    /// 000C0304-0000-0000-C000-000000000046, Microsoft Office 14.0 Object Library, interface CommandBar
+    /// </summary>
+    [TypeIdentifier]
+    [ComImport]
+    [Guid("000C0304-0000-0000-C000-000000000046")]
+    public interface CommandBar
+    {
+        CommandBarControls Controls { get; }
+    }
+
+    /// <summary>
+    /// 000C0306-0000-0000-C000-000000000046, Microsoft Office 14.0 Object Library, interface CommandBarControls
+    /// </summary>
+    [TypeIdentifier]
+    [ComImport]
+    [Guid("000C0306-0000-0000-C000-000000000046")]
+    public interface CommandBarControls
+    {
+        CommandBarButton Add([Optional] object Type, [Optional] object Id, [Optional] object Parameter, [Optional] object Before, [Optional] object Temporary);
+    }
+
 }

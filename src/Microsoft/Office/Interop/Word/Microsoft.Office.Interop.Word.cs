@@ -7,6 +7,19 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
     /// <summary>
+    /// 00020970-0000-0000-C000-000000000046, Word 14.0 Object Library, interface Application
+    /// </summary>
+    [TypeIdentifier]
+    [ComImport]
+    [Guid("00020970-0000-0000-C000-000000000046")]
+    public interface Application
+    {
+        Selection Selection { get; }
+        Options Options { get; }
+        Microsoft.Office.Core.CommandBars CommandBars { get; }
+    }
+
+    /// <summary>
     /// 000209B7-0000-0000-C000-000000000046, Word 14.0 Object Library, interface Options
     /// </summary>
     [TypeIdentifier]
