@@ -40,4 +40,12 @@ public class AddInTests
         page.Close();
         word.Close();
     }
+
+    [Fact]
+    public void EmptyCategoryAndGroupAreListed()
+    {
+        BuilderTags tags = new BuilderTags { Category = new[] { new BuilderTagsCategory { name = "B", Group = new[] { new BuilderTagsCategoryGroup { name = "G" } } }, new BuilderTagsCategory { name = "A" } } };
+        tags.Sort();
+        Assert.Equal("A", ((TreeView)new BuilderTagsPage(tags).Controls[0]).Nodes[0].Text);
+    }
 }

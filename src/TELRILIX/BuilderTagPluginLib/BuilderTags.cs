@@ -29,7 +29,7 @@ namespace TELRILIX.BuilderTagPluginLib
 
         public void Sort()
         {
-            Array.Sort(this.categoryField);
+            Array.Sort(this.categoryField = this.categoryField ?? new BuilderTagsCategory[0]);
 
             for (int i = 0; i < categoryField.Length; i++)
             {

@@ -50,7 +50,7 @@ namespace TELRILIX.BuilderTagPluginLib
 
         public void Sort()
         {
-            Array.Sort(this.groupField);
+            Array.Sort(this.groupField = this.groupField ?? new BuilderTagsCategoryGroup[0]);
 
             for (int i = 0; i < groupField.Length; i++)
             {

@@ -49,7 +49,7 @@ namespace TELRILIX.BuilderTagPluginLib
 
         public void Sort()
         {
-            Array.Sort(this.tagField);
+            Array.Sort(this.tagField = this.tagField ?? new string[0]);
         }
 
         public override string ToString()
