@@ -1,6 +1,3 @@
-using Word = Microsoft.Office.Interop.Word;
-using TELRILIX.BuilderTagPluginLib;
-
 namespace BuilderTagPlugin_V1.Properties {
     internal sealed class Settings {
         public Settings() {
