@@ -14,7 +14,7 @@ public class AddInTests
         using (RegistryKey key = BuilderTagsInstaller.OpenKey(RegistryKeyLocations.Word))
         {
             Assert.Equal("3", key.GetValue("LoadBehavior"));
-            Assert.Equal(Constants.ManfestFile, key.GetValue("Manifest"));
+            Assert.Equal(Constants.ManifestFile, key.GetValue("Manifest"));
         }
     }
 

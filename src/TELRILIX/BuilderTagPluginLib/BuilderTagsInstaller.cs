@@ -27,7 +27,7 @@ namespace TELRILIX.BuilderTagPluginLib
                 key.SetValue("FriendlyName", Constants.DefaultFriendlyName);
                 key.SetValue("LoadBehavior", Constants.DefaultLoadBehavior);
                 key.SetValue("CommandLineSafe", Constants.DefaultCommandLineSafe);
-                key.SetValue("Manifest", Constants.ManfestFile);
+                key.SetValue("Manifest", Constants.ManifestFile);
             }
             using (RegistryKey key = OpenKey(RegistryKeyLocations.WordParent))
             {

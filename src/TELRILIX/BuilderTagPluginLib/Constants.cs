@@ -36,7 +36,7 @@ namespace TELRILIX.BuilderTagPluginLib
         /// Registry manifest value: the add-in's deployment manifest name followed by the vstolocal
         /// suffix, kept as one string.
         /// </summary>
-        public const string ManfestFile = @"BuilderTagPlugin_V1.vsto|vstolocal";
+        public const string ManifestFile = @"BuilderTagPlugin_V1.vsto|vstolocal";
     }
 
     /// <summary>
